@@ -2,6 +2,21 @@
 
 namespace FIRRTL {
     /// <summary>
+    /// A node of the FIRRTL intermediate representation.
+    /// </summary>
+    public record FirrtlNode;
+
+    /// <summary>
+    /// A FIRRTL data type.
+    /// </summary>
+    public interface IFIRType {}
+
+    /// <summary>
+    /// A data type for FIRRTL aggregate types.
+    /// </summary>
+    public record AggregateType : IFIRType;
+
+    /// <summary>
     /// A data type for <see cref="IFIRType">FIRRTL aggregate types</see>.
     /// </summary>
     /// <param name="Type">The data type of the <see cref="AggregateType"/>.</param>
@@ -21,7 +36,7 @@ namespace FIRRTL {
     /// <param name="Name">The keyword of the primitive operation.</param>
     public record PrimOp(string Name) : FirrtlNode {
         /// <summary>Returns the keyword of the primitive operation.</summary>
-        public override string ToString() => Name;
+        public sealed override string ToString() => Name;
     }
 
     /// <summary>
