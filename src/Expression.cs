@@ -158,7 +158,7 @@ namespace FIRRTL
 
     public record Expression : FirrtlNode
     {
-        public Expression() : base()
+        public Expression()
         { }
     }
 
